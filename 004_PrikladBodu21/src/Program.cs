@@ -13,9 +13,7 @@ namespace PrikladBodu21
             Console.WriteLine("Vítejte v programu pro výpis hodnot datových typů.");
             Console.WriteLine("sbyte - min: {0}, max: {1}", sbyte.MinValue, sbyte.MaxValue);
             Console.WriteLine("byte - min: {0}, max: {1}", byte.MinValue, byte.MaxValue);
-            // Char limits print as the characters themselves rather than as numbers, so neither
-            // limit shows as visible text.
-            Console.WriteLine("char - min: {0}, max: {1}", char.MinValue, char.MaxValue);
+            Console.WriteLine("char - min: {0}, max: {1}", (int)char.MinValue, (int)char.MaxValue);
             Console.WriteLine("short - min: {0}, max: {1}", Int16.MinValue, Int16.MaxValue);
             Console.WriteLine("ushort - min: {0}, max: {1}", ushort.MinValue, ushort.MaxValue);
             Console.WriteLine("int - min: {0}, max: {1}", Int32.MinValue, Int32.MaxValue);
