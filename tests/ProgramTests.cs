@@ -8,9 +8,9 @@ using Xunit;
 
 public class ProgramTests
 {
-    static string Run(string program, string input = "")
+    static string Run(string program, string input = "", string culture = "cs_CZ")
     {
-        var start = new ProcessStartInfo("script", new[] { "-qec", "env LC_ALL=cs_CZ.UTF-8 dotnet " + program + ".dll", "/dev/null" })
+        var start = new ProcessStartInfo("script", new[] { "-qec", "env LC_ALL=" + culture + ".UTF-8 dotnet " + program + ".dll", "/dev/null" })
         {
             RedirectStandardInput = true,
             RedirectStandardOutput = true,
@@ -42,6 +42,7 @@ public class ProgramTests
     public void PrikladBodu20AddsNumbersWithDotOrComma()
     {
         Assert.Contains("Výsledkem součtu je: 4", Run("PrikladBodu20", "2.5\n1,5\n"));
+        Assert.Contains("Výsledkem součtu je: 3.75", Run("PrikladBodu20", "2.5\n1,25\n", "en_US"));
     }
 
     [Fact]

@@ -1,8 +1,9 @@
 /*
- * Reads two numbers from the console, converts any dots to commas, parses each into a double,
- * prints their sum and waits for a key.
+ * Reads two numbers from the console, turns dots and commas into the culture's decimal separator,
+ * parses each into a double, prints their sum and waits for a key.
  */
 using System;
+using System.Globalization;
 
 namespace PrikladBodu20
 {
@@ -18,14 +19,14 @@ namespace PrikladBodu20
             #region Vstup
             Console.Write("Vlož první číslo: ");
             string neupValue = Console.ReadLine();
-            // double.Parse follows the current culture, so turning dots into commas lets both
-            // separators parse where that culture uses a comma, e.g. "2.5" becomes "2,5".
-            string upravenaHodnota = neupValue.Replace('.', ',');
+            // double.Parse follows the current culture, so turning dots and commas into its decimal
+            // separator lets both parse, e.g. "2.5" becomes "2,5" where that culture uses a comma.
+            string upravenaHodnota = neupValue.Replace('.', ',').Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
             double ulozenaDouble = double.Parse(upravenaHodnota);
 
             Console.Write("Vlož druhé číslo: ");
             string neupSecondValue = Console.ReadLine();
-            string edited = neupSecondValue.Replace('.', ',');
+            string edited = neupSecondValue.Replace('.', ',').Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
             double ulozenaDoubleSecond = double.Parse(edited);
             #endregion
             #region Sčítání a výstup
